@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class UITextStyle
+public partial class UITextStyle
 {
     //默认字体
     public static Font defaultFont;
