@@ -147,11 +147,15 @@ public class UIText : Text
         Rect rect = rectTransform.rect;
         int beginIndex = 0;
         int length = 1;
+        // Start of the line committed last; no move may take all of it.
+        int lineBegin = 0;
         string result = string.Empty;
         while (beginIndex + length <= _str.Length)
         {
             if (length == 1)
             {
+                string measuredResult = result;
+                int measuredBegin = beginIndex;
                 //换行时标点和乱码处理
                 if (CHECK_STR_0.IndexOf(_str[beginIndex]) != -1)
                 {
@@ -168,11 +172,11 @@ public class UIText : Text
                     //前面一个字符换行了，所以在来的目的需要测试的字符串要-1.
                     beginIndex--;
                     //下一行开头如果还有禁止字符的话，减去前面一个字符的长度，并且强制插入回车
-                    for (int j = 0; j < beginIndex; j++)
+                    while (beginIndex > lineBegin)
                     {
-                        // Earlier forbidden characters are pulled down too, one removed from
-                        // result per step, until an allowed one is met.
-                        if (CHECK_STR_0.IndexOf(_str[beginIndex - 1 - j]) != -1)
+                        // While the new line still starts with a forbidden character, the one
+                        // before it is pulled down too, one removed from result per step.
+                        if (CHECK_STR_0.IndexOf(_str[beginIndex]) != -1)
                         {
                             result = result.Remove(result.Length - 1);
                             //前面一个字符换行了，所以在来的目的需要测试的字符串要-1.
@@ -193,9 +197,9 @@ public class UIText : Text
                     // character was moved.
                     bool deleteOne = false;
                     //下一行开头如果是数字或者字符的话，继续往前找
-                    for (int j = 0; j < beginIndex; j++)
+                    while (beginIndex > lineBegin)
                     {
-                        if (CHECK_STR_2.IndexOf(_str[beginIndex - 1 - j]) != -1)
+                        if (CHECK_STR_2.IndexOf(_str[beginIndex - 1]) != -1)
                         {
                             if (!deleteOne)
                             {
@@ -218,6 +222,12 @@ public class UIText : Text
                         result = result.Insert(result.Length, "\n");
                     }
                 }
+                // A line that would move down whole is left as measured, split at the width.
+                if (beginIndex == lineBegin)
+                {
+                    result = measuredResult;
+                    beginIndex = measuredBegin;
+                }
             }
 
             string tmpStr = _str.Substring(beginIndex, length);
@@ -232,12 +242,13 @@ public class UIText : Text
                     // A character wider than the rect on its own cannot be wrapped.
                     return _str;
                 }
+                lineBegin = beginIndex;
                 //下一行结尾如果出现禁止在结尾的文字，就一直往前找意图找到可以换行的地方
                 if (CHECK_STR_1.IndexOf(_str[beginIndex + length - 2]) != -1)
                 {
                     // _str[beginIndex + length - 2] is the last character that fits; if it is in
                     // CHECK_STR_1, the break goes after the nearest earlier character outside that
-                    // set.
+                    // set; a line made only of such characters is committed as measured.
                     for (int i = 0; i < length - 2; i++)
                     {
                         if (CHECK_STR_1.IndexOf(_str[beginIndex + length - 3 - i]) == -1)
@@ -250,7 +261,7 @@ public class UIText : Text
                         }
                     }
                 }
-                else
+                if (beginIndex == lineBegin)
                 {
                     result += _str.Substring(beginIndex, length - 1) + "\n";
                     beginIndex += length - 1;

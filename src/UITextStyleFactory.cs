@@ -36,7 +36,7 @@ public class UITextStyleFactory : IGetUITextStyle
     }
     protected void Init()
     {
-         Font defaultFont = Resources.GetBuiltinResource<Font>("Arial.ttf");
+         UITextStyle.defaultFont = Resources.GetBuiltinResource<Font>("Arial.ttf");
 
             _styles = new Dictionary<UITextStyleType, UITextStyle>();
             _styles[UITextStyleType.Style_1] = new UITextStyle(20, Color.white, new Color32(14, 18, 95, 255), new Vector2(1, -1), new Vector2(1, -2));
