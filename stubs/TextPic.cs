@@ -34,7 +34,7 @@ public class TextPic : Text
         {
             foreach (IconName icon in inspectorIconList)
             {
-                if (icon.name == null || !text.Contains(icon.name))
+                if (!text.Contains(icon.name))
                 {
                     continue;
                 }

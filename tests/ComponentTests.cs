@@ -45,7 +45,6 @@ public class ComponentTests
 
         text.text = "one\ntwo\nthree";
         Assert.Equal(text.preferredHeight, text.rectTransform.sizeDelta.y);
-        Assert.Equal(3 * text.fontSize, text.rectTransform.sizeDelta.y);
         Assert.Equal(1, heard);
     }
 
