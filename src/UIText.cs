@@ -78,14 +78,16 @@ public class UIText : Text
         if (uiTextStyle == null) return;
 
         //描边
-        var shadow = gameObject.GetComponent<Shadow>() ?? gameObject.AddComponent<Shadow>();
+        var shadow = gameObject.GetComponent<Shadow>();
+        if (shadow == null) shadow = gameObject.AddComponent<Shadow>();
         // A clear stroke colour switches off both effects; they share that colour but take
         // separate offsets.
         shadow.enabled = uiTextStyle.strokeColor != Color.clear;
         shadow.effectColor = uiTextStyle.strokeColor;
         shadow.effectDistance = uiTextStyle.shadowEffectDistance;
 
-        var outline = gameObject.GetComponent<Outline>() ?? gameObject.AddComponent<Outline>();
+        var outline = gameObject.GetComponent<Outline>();
+        if (outline == null) outline = gameObject.AddComponent<Outline>();
         outline.enabled = uiTextStyle.strokeColor != Color.clear;
         outline.effectColor = uiTextStyle.strokeColor;
         outline.effectDistance = uiTextStyle.strokeEffectDistance;

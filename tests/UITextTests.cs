@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using UnityEngine;
 using Range = UnityEngine.SocialPlatforms.Range;
 using UnityEngine.UI;
@@ -54,7 +55,8 @@ public class UITextTests
         UIText text = new GameObject("text").AddComponent<UIText>();
         text.rectTransform.sizeDelta = new Vector2(width, 100);
         text.fixChinese = true;
-        text.text = value;
+        // A wrap that never ends fails here instead of hanging the run.
+        Assert.True(Task.Run(() => text.text = value).Wait(TimeSpan.FromSeconds(10)));
         Assert.Equal(wrapped, text.text);
     }
 
