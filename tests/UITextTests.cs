@@ -49,14 +49,15 @@ public class UITextTests
     [InlineData(200, "你好——————————————你好", "你好\n——————————\n————你好")]
     [InlineData(10, "你好", "你好")]
     [InlineData(80, "，你好世界今天", "，你好世界今天")]
-    public void ChineseTextWrapsToTheRectWidth(float width, string value, string wrapped)
+    public async Task ChineseTextWrapsToTheRectWidth(float width, string value, string wrapped)
     {
         // Style_1 is 20 wide a character, so 80 fits four.
         UIText text = new GameObject("text").AddComponent<UIText>();
         text.rectTransform.sizeDelta = new Vector2(width, 100);
         text.fixChinese = true;
         // A wrap that never ends fails here instead of hanging the run.
-        Assert.True(Task.Run(() => text.text = value).Wait(TimeSpan.FromSeconds(10)));
+        Task wrap = Task.Run(() => text.text = value);
+        Assert.Same(wrap, await Task.WhenAny(wrap, Task.Delay(TimeSpan.FromSeconds(10))));
         Assert.Equal(wrapped, text.text);
     }
 
