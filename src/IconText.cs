@@ -34,7 +34,6 @@ public class IconText : TextPic
 	{
 		MatchCollection ms = this.regex.Matches(str);
 
-		string value; 
 		if(ms.Count > 0)
 		{
 			int i = 0;
@@ -80,9 +79,7 @@ public class IconText : TextPic
 			// list.
 			inspectorIconList = iconList;
 		}                       
-                     
-        value = str;
-	    return value;
+		return str;
 	}
 
 	public override string text

@@ -165,7 +165,7 @@ public class UIText : Text
                     // is returned unwrapped.
                     if (beginIndex == 0)
                     {
-                        return _str; ;
+                        return _str;
                     }
                     //去掉上一行的末尾会空格
                     result = result.Remove(result.Length - 1);

@@ -7,7 +7,7 @@ public class UITextStyleFactory : IGetUITextStyle
     protected static UITextStyleFactory _instance;
     public static string ColorToHex(Color color)
     {
-        Color32 color32 = (Color32)color; // 转换为Color32类型
+        Color32 color32 = color; // 转换为Color32类型
         string hex = color32.r.ToString("X2") + color32.g.ToString("X2") + color32.b.ToString("X2");
         if (color32.a < 255)
         {
